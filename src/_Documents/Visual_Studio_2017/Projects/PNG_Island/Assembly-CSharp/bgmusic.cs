@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class bgmusic : MonoBehaviour
+{
+
+    void Awake()
+    {
+        if(GameObject.FindGameObjectsWithTag("bgmusic").Length > 1)
+        {
+            Destroy(gameObject);
+        }
+        DontDestroyOnLoad(gameObject);
+    }
+
+}
