@@ -163,10 +163,15 @@ public class JobTests
     public void RestartStartsAFreshGame()
     {
         StartGame();
-        Click("round_one_one", "RestartButton");
+        Click("round_two_one", "round_six_one", "RestartButton");
         Assert.Equal("01-1Game", Scene());
         Assert.Equal("150 монет(ы)", Shown("Money"));
         Assert.Equal("0 туристов", Shown("Score"));
         Assert.Equal("0 месяц", Shown("Month"));
+        Assert.Equal("0 отелей", Shown("Hotels"));
+        Assert.Equal("0 университетов", Shown("Universities"));
+        Click("round_three_three");
+        Assert.Equal("150 монет(ы)", Shown("Money"));
+        Assert.Equal("1 месяц", Shown("Month"));
     }
 }

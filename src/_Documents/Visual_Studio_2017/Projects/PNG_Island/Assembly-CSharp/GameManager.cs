@@ -972,6 +972,8 @@ public class GameManager : MonoBehaviour
         ScoreScript.scorevalue = 0;
         MoneyScript.moneyvalue = 150;
         MonthScript.monthvalue = 0;
+        HotelScript.hotelvalue = 0;
+        EduScript.eduvalue = 0;
         SceneManager.LoadScene("01-1Game");
     }
 }
