@@ -20,7 +20,7 @@ namespace UnityEngine
             }
             foreach (MonoBehaviour script in scripts)
             {
-                if (script.started && Object.live.Contains(script.gameObject))
+                if (Object.live.Contains(script.gameObject))
                 {
                     script.Call("Update");
                 }
