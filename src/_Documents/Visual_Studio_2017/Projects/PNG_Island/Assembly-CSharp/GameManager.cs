@@ -305,7 +305,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -321,7 +320,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -338,7 +336,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -355,7 +352,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -371,7 +367,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -387,7 +382,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -403,7 +397,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -422,14 +415,12 @@ public class GameManager : MonoBehaviour
             else
             {
                 MonthScript.monthvalue++;
-                ScoreScript.scorevalue = ScoreScript.scorevalue;
                 UpdateUI();
             }
         }
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -445,7 +436,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -461,7 +451,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -477,7 +466,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -493,7 +481,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -509,7 +496,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -525,7 +511,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -541,7 +526,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -557,7 +541,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -574,7 +557,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -590,7 +572,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -606,7 +587,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -622,7 +602,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -638,7 +617,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -654,7 +632,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -670,7 +647,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -689,14 +665,12 @@ public class GameManager : MonoBehaviour
             else
             {
                 MonthScript.monthvalue++;
-                ScoreScript.scorevalue = ScoreScript.scorevalue;
                 UpdateUI();
             }
         }
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -712,7 +686,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -728,7 +701,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -744,7 +716,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -760,7 +731,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -776,7 +746,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -792,7 +761,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -808,7 +776,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -824,7 +791,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -843,14 +809,12 @@ public class GameManager : MonoBehaviour
             else
             {
                 MonthScript.monthvalue++;
-                ScoreScript.scorevalue = ScoreScript.scorevalue;
                 UpdateUI();
             }
         }
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -866,7 +830,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -882,7 +845,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -898,7 +860,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -914,7 +875,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -930,7 +890,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -946,7 +905,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
@@ -962,7 +920,6 @@ public class GameManager : MonoBehaviour
         else
         {
             MonthScript.monthvalue++;
-            ScoreScript.scorevalue = ScoreScript.scorevalue;
             UpdateUI();
         }
     }
