@@ -1,4 +1,4 @@
-// One test a job of ../../shared/JOBS.md, then the rules the choices rest on; each starts a fresh game
+// One test for each thing the game does, then the rules the choices rest on; each starts a fresh game
 // from the example's own build list and clicks the way the example does.
 using System.Linq;
 using UnityEngine;
@@ -8,9 +8,9 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class GameTests
 {
-    public JobTests()
+    public GameTests()
     {
         ScoreScript.scorevalue = 0;
         MoneyScript.moneyvalue = 150;
